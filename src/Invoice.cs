@@ -1,7 +1,7 @@
 namespace CM.Domain
 {
     /// <summary>
-    /// An invoice issued to a tenant for its subscription, apart from the invoices of bookings.
+    /// An invoice of a tenant or user, apart from BookingInvoice, the invoice of bookings.
     /// </summary>
     public class Invoice
     {
