@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json;
 using System;
 using System.ComponentModel.DataAnnotations;
@@ -5,15 +6,14 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace CM.Domain
 {
+    [PrimaryKey(nameof(CurrentDate), nameof(RoomTypeId))]
     public class RoomTypeWithRoomCount
     {
         public int Id { get; set; }
 
         /// <summary>
-        /// CurrentDate is the key here, not Id, so only one row per date can be tracked and
-        /// different room types on the same date would clash.
+        /// CurrentDate and RoomTypeId together are the key, so each room type has its own row per date.
         /// </summary>
-        [Key]
         public DateTime CurrentDate { get; set; }
         public int RoomTypeId { get; set; }
         public int RoomCount { get; set; }

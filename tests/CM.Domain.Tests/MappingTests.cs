@@ -1,6 +1,8 @@
+using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Reflection;
 using CM.Domain;
+using Microsoft.EntityFrameworkCore;
 using Xunit;
 
 namespace CM.Domain.Tests
@@ -34,6 +36,22 @@ namespace CM.Domain.Tests
                 }
             }
             Assert.True(checkedCount > 0);
+        }
+
+        [Fact]
+        public void RoomCountsOfTwoRoomTypesOnOneDateHaveDifferentKeys()
+        {
+            var type = typeof(RoomTypeWithRoomCount);
+            var keyNames = type.GetCustomAttribute<PrimaryKeyAttribute>()?.PropertyNames
+                ?? type.GetProperties().Where(p => p.IsDefined(typeof(KeyAttribute))).Select(p => p.Name).ToList();
+            var date = new DateTime(2026, 12, 14);
+            var rows = new[]
+            {
+                new RoomTypeWithRoomCount { CurrentDate = date, RoomTypeId = 1, RoomCount = 3 },
+                new RoomTypeWithRoomCount { CurrentDate = date, RoomTypeId = 2, RoomCount = 5 },
+            };
+            var keys = rows.Select(r => string.Join("|", keyNames.Select(n => type.GetProperty(n)!.GetValue(r)))).Distinct();
+            Assert.Equal(2, keys.Count());
         }
     }
 }
