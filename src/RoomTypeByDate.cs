@@ -2,12 +2,12 @@ using System;
 
 namespace CM.Domain
 {
+    /// <summary>
+    /// One row per room type, rate plan and date, holding that day's price, availability and
+    /// stay restrictions.
+    /// </summary>
     public class RoomTypeByDate
     {
-        /// <summary>
-        /// One row per room type, rate plan and date, holding that day's price, availability and
-        /// stay restrictions.
-        /// </summary>
         public int Id { get; set; }
         public int? RoomTypeId { get; set; }
         public int? RatePlanId { get; set; }
